@@ -1,0 +1,34 @@
+// Stand-in for the Entitas library, which no package registry here serves. It holds only what
+// GameMatcher and InputMatcher call: AllOf, the settable componentNames and the printed form.
+
+using System.Linq;
+
+namespace Entitas {
+
+    /// <summary>
+    /// A filter that selects entities by their components.
+    /// </summary>
+    public interface IMatcher {
+    }
+
+    /// <summary>
+    /// A filter built from component indices. It prints as AllOf with the names of its indices,
+    /// or with the bare indices while componentNames is not set.
+    /// </summary>
+    public class Matcher : IMatcher {
+
+        public string[] componentNames;
+
+        int[] _allOfIndices;
+
+        public static IMatcher AllOf(params int[] indices) {
+            return new Matcher { _allOfIndices = indices };
+        }
+
+        public override string ToString() {
+            var labels = _allOfIndices.Select(
+                index => componentNames == null ? index.ToString() : componentNames[index]);
+            return "AllOf(" + string.Join(", ", labels) + ")";
+        }
+    }
+}
