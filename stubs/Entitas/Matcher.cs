@@ -12,8 +12,7 @@ namespace Entitas {
     }
 
     /// <summary>
-    /// A filter built from component indices. It prints as AllOf with the names of its indices,
-    /// or with the bare indices while componentNames is not set.
+    /// A filter built from component indices. It prints as AllOf with the names of its indices.
     /// </summary>
     public class Matcher : IMatcher {
 
@@ -26,9 +25,8 @@ namespace Entitas {
         }
 
         public override string ToString() {
-            var labels = _allOfIndices.Select(
-                index => componentNames == null ? index.ToString() : componentNames[index]);
-            return "AllOf(" + string.Join(", ", labels) + ")";
+            var names = _allOfIndices.Select(index => componentNames[index]);
+            return "AllOf(" + string.Join(", ", names) + ")";
         }
     }
 }
