@@ -240,8 +240,8 @@ public class GameMatcher {
     public static Entitas.IMatcher FallSpeed {
         get {
             if (_matcherFallSpeed == null) {
-                // FallSpeed sorts after FallingPhaseListener by ordinal character order ("FallS"
-                // after "Falli" is not used; "FallingPhase" comes first here), so its index is 15.
+                // FallSpeed sorts after FallingPhaseListener when case is ignored ("falli" comes
+                // before "falls"), so its index is 15.
                 var matcher = (Entitas.Matcher)Entitas.Matcher.AllOf(15);
                 matcher.componentNames = GameComponentIds.componentNames;
                 _matcherFallSpeed = matcher;
